@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+// Works the programs' forms as a user would: controls by their designer names, modal windows
+// answered by a timer while the handler that opened them waits.
+static class Ui
+{
+    const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+    public static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, Any).GetValue(form);
+
+    public static string Text(object form, string name) => Get<Control>(form, name).Text;
+
+    public static string[] Items(object form, string name) => Get<ListBox>(form, name).Items.Cast<string>().ToArray();
+
+    public static void Type(object form, string name, string text) => Get<Control>(form, name).Text = text;
+
+    public static void Click(object form, string name)
+    {
+        Get<Button>(form, name).PerformClick();
+        Application.DoEvents();
+    }
+
+    public static void Pick(object form, string name, int index)
+    {
+        Get<ComboBox>(form, name).SelectedIndex = index;
+        Application.DoEvents();
+    }
+
+    public static T Open<T>(T form) where T : Form
+    {
+        form.Show();
+        Application.DoEvents();
+        return form;
+    }
+
+    public static T Opened<T>() where T : Form => Application.OpenForms.OfType<T>().Last();
+
+    // The slot file of the module stand-in, one module a line.
+    public static void Slots(params string[] modules)
+    {
+        string path = Path.Combine(Path.GetTempPath(), "i8014W_tests_slots.txt");
+        File.WriteAllLines(path, modules);
+        Environment.SetEnvironmentVariable("PAC_I8014W_SLOTS", path);
+    }
+
+    // Pumps messages (and so the programs' timers) until done or 5 s have passed.
+    public static void Until(Func<bool> done)
+    {
+        DateTime end = DateTime.Now.AddSeconds(5);
+        while (!done() && DateTime.Now < end)
+        {
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+    }
+
+    // Runs act; each modal window it opens is handed once to onModal.
+    public static void Modal(Action<Form> onModal, Action act)
+    {
+        var seen = new HashSet<Form>();
+        using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    if (f.Modal && f.Visible && seen.Add(f))
+                        onModal(f);
+            };
+            timer.Start();
+            act();
+        }
+    }
+
+    // Runs act; each message box is answered with the first of answers it offers. Returns their texts.
+    public static List<string> Answering(Action act, params string[] answers)
+    {
+        var texts = new List<string>();
+        Modal(box =>
+        {
+            texts.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
+            box.Controls.OfType<Button>().First(b => answers.Contains(b.Text)).PerformClick();
+        }, act);
+        return texts;
+    }
+}
