@@ -15,13 +15,14 @@ static unsigned short gain_val[8][5], ma_gain_val[8][16];
 static short offset_val[8][5], ma_offset_val[8][16];
 #define W_PAIR(range) ((range) == 4 ? 2 : (range))   /* +/-20 mA shares the pair of +/-2.5 V */
 static int started[8], started_range[8];
+#define DEFAULT_GAIN 32768   /* the default pair: gain 1.0, offset 0 */
 
 static void recover(int slot)
 {
     int i;
     for (i = 0; i < 16; i++) {
-        if (i < 5) { gain_val[slot][i] = 32768; offset_val[slot][i] = 0; }
-        ma_gain_val[slot][i] = 32768; ma_offset_val[slot][i] = 0;
+        if (i < 5) { gain_val[slot][i] = DEFAULT_GAIN; offset_val[slot][i] = 0; }
+        ma_gain_val[slot][i] = DEFAULT_GAIN; ma_offset_val[slot][i] = 0;
     }
 }
 
@@ -66,13 +67,18 @@ static int find_module(int slot, module_t *m)
     return found ? 0 : 4096;
 }
 
+static int channels(const module_t *m)
+{
+    return m->jumper ? 16 : 8;
+}
+
 /* Also checks the range (4098) and the channel (-1 past the module's 8 or 16). */
 static int find_channel(int slot, int ch, int range, module_t *m)
 {
     int err = find_module(slot, m);
     if (err) return err;
     if (range < 0 || range > 4) return 4098;
-    return ch < 0 || ch >= (m->jumper ? 16 : 8) ? -1 : 0;
+    return ch < 0 || ch >= channels(m) ? -1 : 0;
 }
 
 static short clamp(double v)
@@ -91,6 +97,12 @@ static short calibrated(int slot, const module_t *m, int ch, int range)
     long gain = m->cw ? ma_gain_val[slot][ch] : gain_val[slot][W_PAIR(range)];
     long offset = m->cw ? ma_offset_val[slot][ch] : offset_val[slot][W_PAIR(range)];
     return clamp(((raw(m, ch, range) * gain) >> 15) + offset);
+}
+
+/* The calibrated value in V or mA. */
+static float scaled(int slot, const module_t *m, int ch, int range)
+{
+    return (float)(calibrated(slot, m, ch, range) / 32767.0 * full_scale[range]);
 }
 
 short pac_i8014W_Init(short slot) { module_t m; return (short)find_module(slot, &m); }
@@ -121,7 +133,7 @@ short pac_i8014W_ReadAI(short slot, short ch, short gain, float *fval)
 {
     module_t m;
     int err = find_channel(slot, ch, gain, &m);
-    if (!err) *fval = (float)(calibrated(slot, &m, ch, gain) / 32767.0 * full_scale[gain]);
+    if (!err) *fval = scaled(slot, &m, ch, gain);
     return (short)err;
 }
 
@@ -145,7 +157,7 @@ short pac_i8014W_LoadDefaultSetting(short slot, short gain, unsigned short *gain
 {
     module_t m;
     int err = find_channel(slot, 0, gain, &m);
-    if (!err) { *gainValue = 32768; *offsetValue = 0; }
+    if (!err) { *gainValue = DEFAULT_GAIN; *offsetValue = 0; }
     return (short)err;
 }
 
@@ -169,7 +181,7 @@ short pac_i8014W_LoadDefault_mA_Setting(short slot, short ch, unsigned short *ga
 {
     module_t m;
     int err = find_channel(slot, ch, 4, &m);
-    if (!err) { *gainValue = 32768; *offsetValue = 0; }
+    if (!err) { *gainValue = DEFAULT_GAIN; *offsetValue = 0; }
     return (short)err;
 }
 
@@ -216,17 +228,14 @@ short pac_i8014W_ReadAllAIHex_Average_INT(short slot, short *hval)
 {
     module_t m;
     int ch, err = read_all(slot, &m);
-    for (ch = 0; !err && ch < (m.jumper ? 16 : 8); ch++) hval[ch] = calibrated(slot, &m, ch, started_range[slot]);
+    for (ch = 0; !err && ch < channels(&m); ch++) hval[ch] = calibrated(slot, &m, ch, started_range[slot]);
     return (short)err;
 }
 
 short pac_i8014W_ReadAllAI_Average_INT(short slot, float *fval)
 {
     module_t m;
-    int ch, range, err = read_all(slot, &m);
-    for (ch = 0; !err && ch < (m.jumper ? 16 : 8); ch++) {
-        range = started_range[slot];
-        fval[ch] = (float)(calibrated(slot, &m, ch, range) / 32767.0 * full_scale[range]);
-    }
+    int ch, err = read_all(slot, &m);
+    for (ch = 0; !err && ch < channels(&m); ch++) fval[ch] = scaled(slot, &m, ch, started_range[slot]);
     return (short)err;
 }
