@@ -93,9 +93,6 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
 
             Tips_list.Items.Clear();
 
-            All_Slot_Gain_cmb.SelectedIndex = 0;
-            // Index 7 selects "Level 7:every 256 data" in strLevel.
-            All_Slot_Level_cmb.SelectedIndex = 0x07;
             Configurate_pal.Enabled = true;
             Average_Data_pal.Enabled = false;
             Start_btn.Enabled = true;
@@ -168,6 +165,9 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
                         Level_arr[i].Items.Add(strLevel[j]);
                     }
                 }
+                All_Slot_Gain_cmb.SelectedIndex = 0;
+                // Index 7 selects "Level 7:every 256 data" in strLevel.
+                All_Slot_Level_cmb.SelectedIndex = 0x07;
             }
         }
 
@@ -392,7 +392,7 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
                     ret = pac8014WNet.pac8014W.ReadAllAIHex_Average_INT(slot_arr[slot_idx], hval);
                     if (ret != 0)
                     {
-                        CheckErrorCode(slot_idx, 2, ret);
+                        CheckErrorCode(slot_arr[slot_idx], 2, ret);
                     }
 
                     // Only the first 8 or 16 entries are updated, as set in Start from
@@ -429,7 +429,7 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
                     ret = pac8014WNet.pac8014W.ReadAllAI_Average_INT(slot_arr[slot_idx], fval);
                     if (ret != 0)
                     {
-                        CheckErrorCode(slot_idx, 3, ret);
+                        CheckErrorCode(slot_arr[slot_idx], 3, ret);
                     }
 
                     for (i = 0; i < Chs_arr[slot_arr[slot_idx]]; i++)
