@@ -71,6 +71,9 @@ public class CalibrateTests
             Step(wizard, 1);
             var boxes = Ui.Answering(() => Ui.Click(wizard, "Read_P_btn"), "OK");
             Assert.Equal(new[] { "Please input the value of vlotage meter first" }, boxes);
+            Ui.Type(wizard, "x0_txt", "1.45V");
+            boxes = Ui.Answering(() => Ui.Click(wizard, "Read_P_btn"), "OK");
+            Assert.Equal(new[] { "Please input the value of vlotage meter first" }, boxes);
             Ui.Type(wizard, "x0_txt", "1.45");
             Ui.Click(wizard, "Read_P_btn");
             Assert.Equal(1.5, Number(wizard, "y0_txt"), 3);
@@ -81,19 +84,19 @@ public class CalibrateTests
             Ui.Click(wizard, "Read_N_btn");
             Assert.Equal(-4.8, Number(wizard, "y1_txt"), 3);
             Assert.Equal("31988", Ui.Text(wizard, "N_G_txt"));
-            Assert.Equal("-4", Ui.Text(wizard, "N_O_txt"));
+            Assert.Equal("-93", Ui.Text(wizard, "N_O_txt"));
 
             Step(wizard, 3);
             Ui.Click(wizard, "Test_btn");
             Assert.Equal(-4.8, Number(wizard, "O_AI0_txt"), 3);
-            Assert.Equal(-4.686, Number(wizard, "N_AI0_txt"), 3);
+            Assert.Equal(-4.7, Number(wizard, "N_AI0_txt"), 3);   // the meter's value
 
             Ui.Answering(() => Ui.Click(wizard, "Save_btn"), "No");
             Assert.Equal("32768", Ui.Text(wizard, "U_G1_lab"));
             boxes = Ui.Answering(() => Ui.Click(wizard, "Save_btn"), "Yes", "OK");
             Assert.Equal(new[] { "Are you sure to save new settings?", "Save successed!!" }, boxes);
             Assert.Equal("31988", Ui.Text(wizard, "U_G1_lab"));
-            Assert.Equal("-4", Ui.Text(wizard, "U_O1_lab"));
+            Assert.Equal("-93", Ui.Text(wizard, "U_O1_lab"));
             Assert.Equal("31988", Ui.Text(wizard, "O_G_txt"));
 
             // ReadAI now uses the saved pair, so both columns agree.
@@ -133,7 +136,7 @@ public class CalibrateTests
             Ui.Type(wizard, "x1_txt", "-19");
             Ui.Click(wizard, "Read_N_btn");
             Assert.Equal("31927", Ui.Text(wizard, "N_G_txt"));
-            Assert.Equal("-18", Ui.Text(wizard, "N_O_txt"));
+            Assert.Equal("0", Ui.Text(wizard, "N_O_txt"));
 
             Step(wizard, 3);
             Ui.Click(wizard, "Test_btn");
@@ -142,7 +145,7 @@ public class CalibrateTests
             boxes = Ui.Answering(() => Ui.Click(wizard, "Save_btn"), "Yes", "OK");
             Assert.Equal("Save successed!!", boxes[1]);
             Assert.Equal("31927", Ui.Text(wizard, "U_G4_lab"));
-            Assert.Equal("-18", Ui.Text(wizard, "U_O4_lab"));
+            Assert.Equal("0", Ui.Text(wizard, "U_O4_lab"));
             Assert.Equal("32768", Ui.Text(wizard, "U_G3_lab"));
             Ui.Click(wizard, "Test_btn");
             Assert.Equal(Ui.Text(wizard, "N_AI0_txt"), Ui.Text(wizard, "O_AI0_txt"));

@@ -238,9 +238,8 @@ namespace i8014W_Calibrate_AI
 		{
 			short AD_val = 0;
 
-			if (x0_txt.Text != "")
+			if (x0_txt.Text != "" && float.TryParse(x0_txt.Text, out x0))
 			{
-				x0 = float.Parse(x0_txt.Text);
 				CAL.ReadADRaw(MAIN_Form.slot, ch, 4, ref AD_val);
 				// Full-scale raw 32767 maps to 20 mA, so raw 31130 reads as about 19.0 mA. Test
 				// uses the same scale, so keep the two in step.
@@ -259,9 +258,8 @@ namespace i8014W_Calibrate_AI
 			short AD_val = 0;
 
 
-			if (x1_txt.Text != "")
+			if (x1_txt.Text != "" && float.TryParse(x1_txt.Text, out x1))
 			{
-				x1 = float.Parse(x1_txt.Text);
 				CAL.ReadADRaw(MAIN_Form.slot, ch, 4, ref AD_val);
 				y1 = (float)(AD_val / 32767.0f) * 20.0f;
 				y1_txt.Text = y1.ToString();
@@ -271,7 +269,7 @@ namespace i8014W_Calibrate_AI
 				// 38 / 39 ≈ 0.974, so 31927 after truncation. x0 and y0 come from the positive
 				// step, so Read_P must run first, on the same channel.
 				New_Gain_val = (ushort)(((x1 - x0) / (y1 - y0)) * 32768.0f);
-				New_Offset_val = (short)(x1 - (New_Gain_val / 32768) * y1 + 0.5);
+				New_Offset_val = (short)((x1 - (New_Gain_val / 32768.0f) * y1) / 20.0f * 32767.0f + 0.5);
 
 				N_G_txt.Text = New_Gain_val.ToString();
 				N_O_txt.Text = New_Offset_val.ToString();

@@ -270,11 +270,10 @@ namespace i8014W_Calibrate_AI
         {
             Int16 value = 0;
             
-            if (x0_txt.Text == "")
+            if (x0_txt.Text == "" || !float.TryParse(x0_txt.Text, out x0))
                 MessageBox.Show("Please input the value of vlotage meter first");
             else
             {
-                x0 = float.Parse(x0_txt.Text);
                 CAL.ReadADRaw(MAIN_Form.slot, 0, gain, ref value);
                 y0 = ((float) value / 32767.0f) * range_val[gain];
                 y0_txt.Text =Convert.ToString(y0);
@@ -287,17 +286,16 @@ namespace i8014W_Calibrate_AI
         {
             Int16 value = 0;
 
-            if (x1_txt.Text == "")
+            if (x1_txt.Text == "" || !float.TryParse(x1_txt.Text, out x1))
                 MessageBox.Show("Please input the value of vlotage meter first");
             else
             {
-                x1 = float.Parse(x1_txt.Text);
                 CAL.ReadADRaw(MAIN_Form.slot, 0, gain, ref value);
                 y1 = ((float)value / 32767.0f) * range_val[gain];
                 y1_txt.Text = Convert.ToString(y1);
 
                 New_Gain_val =  (UInt16)((x1 - x0) / (y1 - y0) * 32768);
-                New_Offset_val = (short)(x1 - New_Gain_val / 32768 * y1 + 0.5);
+                New_Offset_val = (short)((x1 - New_Gain_val / 32768.0f * y1) / range_val[gain] * 32767 + 0.5);
                 N_G_txt.Text = Convert.ToString(New_Gain_val);
                 N_O_txt.Text = Convert.ToString(New_Offset_val);
             }

@@ -177,6 +177,7 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
             short i = 0;
             short idx = 0;
             int j;
+            float rate;
 
             Tips_list.Items.Clear();
 
@@ -196,10 +197,15 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
                         Chs_arr[i] = 16;
                     }
 
-                    // float.Parse uses the current culture and throws FormatException on empty or
-                    // non-numeric text. A combo with no selection passes -1 as gain or level.
+                    // An empty or non-numeric rate (read in the current culture) leaves this slot
+                    // unstarted. A combo with no selection passes -1 as gain or level.
+                    if (!float.TryParse(Sample_Rate_arr[i].Text, out rate))
+                    {
+                        Tips_list.Items.Add(string.Format("sample_rate is not a number at slot {0}.", i));
+                        continue;
+                    }
                     ret = pac8014WNet.pac8014W.Start_Average_INT(i, (short)Gain_arr[i].SelectedIndex,
-                        float.Parse(Sample_Rate_arr[i].Text), (short)Level_arr[i].SelectedIndex);
+                        rate, (short)Level_arr[i].SelectedIndex);
                     // Both 0 and 1 mean averaging started. The value only chooses which model
                     // label is shown.
                     if (ret == 0)
@@ -337,7 +343,7 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
             int i;
             for (i = 0; i < 8; i++)
             {
-                // Every keystroke copies the text as typed. It is not checked until float.Parse
+                // Every keystroke copies the text as typed. It is not checked until float.TryParse
                 // runs in Start.
                 if (Sample_Rate_arr[i].Enabled == true)
                 {
@@ -375,6 +381,7 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
                 data_arr[j].Text = "";
                 max_arr[j].Text = "";
                 min_arr[j].Text = "";
+                delta_arr[j].Text = "";
             }
         }
 
@@ -397,7 +404,8 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
 
                     // Only the first 8 or 16 entries are updated, as set in Start from
                     // SingleEndJumper. Boxes for higher channels keep whatever they last showed.
-                    for (i = 0; i < Chs_arr[slot_arr[slot_idx]]; i++)
+                    // A slot_idx of -1, set by Stop while DoEvents runs below, ends the loop.
+                    for (i = 0; slot_idx != -1 && i < Chs_arr[slot_arr[slot_idx]]; i++)
                     {
                         if (hval[i] > hmax[i])
                         {
@@ -432,7 +440,7 @@ namespace i8014W_ReadAI_Average_All_Slot_Csharp
                         CheckErrorCode(slot_arr[slot_idx], 3, ret);
                     }
 
-                    for (i = 0; i < Chs_arr[slot_arr[slot_idx]]; i++)
+                    for (i = 0; slot_idx != -1 && i < Chs_arr[slot_arr[slot_idx]]; i++)
                     {
                         if (fval[i] > fmax[i])
                         {
