@@ -243,7 +243,7 @@ namespace i8014W_Calibrate_AI
 				CAL.ReadADRaw(MAIN_Form.slot, ch, 4, ref AD_val);
 				// Full-scale raw 32767 maps to 20 mA, so raw 31130 reads as about 19.0 mA. Test
 				// uses the same scale, so keep the two in step.
-				y0 = (float)(AD_val / 32767.0f) * 20.0f;
+				y0 = AD_val / 32767.0f * 20.0f;
 				y0_txt.Text = y0.ToString();
 			}
 			else
@@ -261,7 +261,7 @@ namespace i8014W_Calibrate_AI
 			if (x1_txt.Text != "" && float.TryParse(x1_txt.Text, out x1))
 			{
 				CAL.ReadADRaw(MAIN_Form.slot, ch, 4, ref AD_val);
-				y1 = (float)(AD_val / 32767.0f) * 20.0f;
+				y1 = AD_val / 32767.0f * 20.0f;
 				y1_txt.Text = y1.ToString();
 
 				// Gain is the slope from meter current to channel reading, scaled so that 32768
@@ -306,17 +306,17 @@ namespace i8014W_Calibrate_AI
             {
                 mf_buf = 0x7fff;
             }
-            else if (mf_buf < (short)-0x8000)
+            else if (mf_buf < -0x8000)
             {
-                mf_buf = (short)-0x8000;
+                mf_buf = -0x8000;
             }
 
-            new_val = (float)(mf_buf / 32767.0f) * 20.0f;
+            new_val = mf_buf / 32767.0f * 20.0f;
             N_AI[0].Text = new_val.ToString();
 
             // new_val is reused here. This reading uses the gain and offset stored on the module,
             // so it sits beside the result from the new values.
-            pac8014W.ReadAI(MAIN_Form.slot, ch, (short)4, ref new_val);
+            pac8014W.ReadAI(MAIN_Form.slot, ch, 4, ref new_val);
             O_AI[0].Text = new_val.ToString();
         }
 

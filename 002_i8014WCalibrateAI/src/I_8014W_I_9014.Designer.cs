@@ -275,7 +275,7 @@ namespace i8014W_Calibrate_AI
             else
             {
                 CAL.ReadADRaw(MAIN_Form.slot, 0, gain, ref value);
-                y0 = ((float) value / 32767.0f) * range_val[gain];
+                y0 = (value / 32767.0f) * range_val[gain];
                 y0_txt.Text =Convert.ToString(y0);
             }
         }
@@ -291,7 +291,7 @@ namespace i8014W_Calibrate_AI
             else
             {
                 CAL.ReadADRaw(MAIN_Form.slot, 0, gain, ref value);
-                y1 = ((float)value / 32767.0f) * range_val[gain];
+                y1 = (value / 32767.0f) * range_val[gain];
                 y1_txt.Text = Convert.ToString(y1);
 
                 New_Gain_val =  (UInt16)((x1 - x0) / (y1 - y0) * 32768);
@@ -322,7 +322,7 @@ namespace i8014W_Calibrate_AI
                 }
                     
                     
-                N_AI[i].Text = ((float) (temp / 32767.0f) * range_val[gain]).ToString();
+                N_AI[i].Text = (temp / 32767.0f * range_val[gain]).ToString();
 
                 pac8014WNet.pac8014W.ReadAI(MAIN_Form.slot, i, gain, ref fvalue);
                 O_AI[i].Text = Convert.ToString(fvalue);
