@@ -49,9 +49,6 @@ namespace i8014W_Basic_Info_Csharp
         private void Slot_cmb_SelectedIndexChanged(object sender, EventArgs e)
         {
             int result = -1;
-            short ver1 = 0;
-            short ver2 = 0;
-            short ver3 = 0;
             //Please select the slot first.
             if (Slot_cmb.SelectedIndex == -1)
             {
@@ -66,18 +63,15 @@ namespace i8014W_Basic_Info_Csharp
                 //Store the slot index wanting to use.
                 Slot = (short)Slot_cmb.SelectedIndex;
                 //Use API 'LibVersion' to get the version of dll.
-                ver3 = pac8014W.LibVersion();
                 // The library version is shown in hex, but the firmware versions are shown in
                 // decimal.
-                Lib_Ver_txt.Text = ver3.ToString("X");
+                Lib_Ver_txt.Text = pac8014W.LibVersion().ToString("X");
                 //Use API 'FirmwareVer_L1' to get the version of firmware in FPGA 1.
-                ver1 = pac8014W.FirmwareVer_L1((short)Slot);
-                FPGA_1_txt.Text = ver1.ToString();
+                FPGA_1_txt.Text = pac8014W.FirmwareVer_L1(Slot).ToString();
                 //Use API 'FirmwareVer_L2' to get the version of firmware in FPGA 2.
-                ver2 = pac8014W.FirmwareVer_L2((short)Slot);
-                FPGA_2_txt.Text = ver2.ToString();
+                FPGA_2_txt.Text = pac8014W.FirmwareVer_L2(Slot).ToString();
                 //Use API 'SingleEndJumper' to get the jumper position.
-                Jumper = pac8014W.SingleEndJumper((short)Slot);
+                Jumper = pac8014W.SingleEndJumper(Slot);
                 //If Jumper Position ='0', it means it is Differential Channel Jumper.
                 if (Jumper == 0)
                 {

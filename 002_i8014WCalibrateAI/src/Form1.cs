@@ -45,9 +45,6 @@ namespace i8014W_Calibrate_AI
         private void Slot_Index_cob_SelectedIndexChanged(object sender, EventArgs e)
         {
             int state = -1;
-            Int16 fpgaVer1 = 0;
-            Int16 fpgaVer2 = 0;
-            Int16 Library_Ver = 0;
 
             if (Slot_Index_cob.SelectedIndex != -1)
             {
@@ -57,14 +54,11 @@ namespace i8014W_Calibrate_AI
                 if (state == 0)
                 {
                     slot = (Int16)(Slot_Index_cob.SelectedIndex);
-                    Library_Ver = pac8014W.LibVersion();
-                    Lib_Ver_txt.Text = Library_Ver.ToString("X");
+                    Lib_Ver_txt.Text = pac8014W.LibVersion().ToString("X");
                     
-                    fpgaVer1 = pac8014W.FirmwareVer_L1(slot);
-                    FPGA_1_txt.Text = fpgaVer1.ToString();
+                    FPGA_1_txt.Text = pac8014W.FirmwareVer_L1(slot).ToString();
 
-                    fpgaVer2 = pac8014W.FirmwareVer_L2(slot);
-                    FPGA_2_txt.Text = fpgaVer2.ToString();
+                    FPGA_2_txt.Text = pac8014W.FirmwareVer_L2(slot).ToString();
 
                     jper = pac8014W.SingleEndJumper(slot);
                     // Only 0 means differential; any other value reads as single ended.
