@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -13,6 +15,42 @@ using System.Windows.Forms;
 static class Ui
 {
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+    // Each test runs on this one thread of its own, as each program runs on its Main thread, and
+    // the fonts and regions of its closed windows are finalized before the next one starts. Under
+    // Mono, GDI+ freeing them on the finalizer thread while the runner's pool threads or a test
+    // drew corrupted the native heap now and then, and the test host crashed and then hung.
+    static readonly BlockingCollection<Action> tests = new BlockingCollection<Action>();
+
+    static Ui()
+    {
+        var thread = new Thread(() =>
+        {
+            foreach (Action test in tests.GetConsumingEnumerable())
+                test();
+        }) { IsBackground = true };
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+    }
+
+    public static void Run(Action test)
+    {
+        Exception failure = null;
+        using (var done = new ManualResetEventSlim())
+        {
+            tests.Add(() =>
+            {
+                try { test(); }
+                catch (Exception e) { failure = e; }
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                done.Set();
+            });
+            done.Wait();
+        }
+        if (failure != null)
+            ExceptionDispatchInfo.Capture(failure).Throw();
+    }
 
     public static T Get<T>(object form, string name) => (T)form.GetType().GetField(name, Any).GetValue(form);
 
